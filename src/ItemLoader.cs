@@ -391,12 +391,12 @@ public class ItemLoader : MonoBehaviour
 
         }
         
-        // Runs on every launch after the branch above, so "dil" is 6 from here on. The loop below
-        // then applies the entry whose say is 6, and Tiklandi starts cycling from 6.
-        Dgr = 6;
+        // Runs on every launch after the branch above: Dgr takes the stored language, so the loop
+        // below applies the entry whose say is "dil", and Tiklandi starts cycling from it.
+        Dgr = PlayerPrefs.GetInt("dil");
         PlayerPrefs.SetInt("dil", Dgr);
 	
-        // The dil sprite array must have an element at the stored index, here 6.
+        // The dil sprite array must have an element at the stored index.
         MainMeni.GetComponent<mainMenu1>().dil_buton.GetComponent<Image>().sprite = MainMeni.GetComponent<mainMenu1>().dil[PlayerPrefs.GetInt("dil")];
 
         // Scans indices up to Txt.Length only to find the one equal to "dil". If the stored index

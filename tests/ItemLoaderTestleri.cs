@@ -37,6 +37,7 @@ public class ItemLoaderTestleri
 		Assert.Equal(Metinler[dil], new[] { loader.Ayarlar.text, loader.Drop.options[0].text, loader.Drop.options[1].text, loader.Drop.options[2].text, loader.Drop.options[3].text,
 			loader.bildirim[0], loader.bildirim[6], menu.imkansiz, loader.ÜSTYAZi.GetComponent<Haberler>().Haber[0] });
 		Assert.Equal(4, loader.Drop.options.Count);
+		Assert.Equal(dil, menu.dil_buton.GetComponent<Image>().sprite.name);
 		Assert.All(loader.bildirim, Assert.NotNull);
 		foreach (FieldInfo alan in typeof(ItemLoader).GetFields())
 		{
@@ -56,6 +57,53 @@ public class ItemLoaderTestleri
 		ItemLoader loader = Baslat("tr-TR");
 
 		Gosterir(loader, "Turkish");
+		Assert.Equal(0, PlayerPrefs.GetInt("dil"));
 		Assert.Equal(1, PlayerPrefs.GetInt("emrex"));
+	}
+
+	[Fact]
+	public void IlkAcilis_KarsiligiOlmayanDilde_IlkDiliGosterir()
+	{
+		ItemLoader loader = Baslat("de-DE");
+
+		Gosterir(loader, "Turkish");
+		Assert.Equal(0, loader.Dgr);
+		Assert.Equal(1, PlayerPrefs.GetInt("emrex"));
+	}
+
+	[Fact]
+	public void SonrakiAcilis_KayitliDiliGosterir()
+	{
+		PlayerPrefs.SetInt("emrex", 1);
+		PlayerPrefs.SetInt("dil", 1);
+		ItemLoader loader = Baslat("tr-TR");
+
+		Gosterir(loader, "English");
+		loader.Tiklandi();
+		Assert.Equal(2, loader.Dgr);
+	}
+
+	[Fact]
+	public void Tiklandi_SonrakiDileGecer()
+	{
+		ItemLoader loader = Baslat("tr-TR");
+
+		loader.Tiklandi();
+		Gosterir(loader, "English");
+		Assert.Equal(1, PlayerPrefs.GetInt("xlm"));
+		Assert.Equal(1, PlayerPrefs.GetInt("dil"));
+
+		// German has no entry: only the index moves on.
+		loader.Tiklandi();
+		Assert.Equal(2, loader.Dgr);
+		Assert.Equal(2, PlayerPrefs.GetInt("xlm"));
+		Assert.Equal(1, PlayerPrefs.GetInt("dil"));
+		Gosterir(loader, "English");
+
+		loader.Dgr = 9;
+		loader.Tiklandi();
+		Assert.Equal(0, loader.Dgr);
+		Assert.Equal(0, PlayerPrefs.GetInt("xlm"));
+		Gosterir(loader, "Turkish");
 	}
 }
