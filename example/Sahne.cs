@@ -41,7 +41,8 @@ public static class Sahne
 	{
 		ItemLoader loader = Kur();
 		Baslat(loader);
-		for (int i = 0; i < (args.Length > 0 ? int.Parse(args[0]) : 0); i++)
+		int tiklama = args.Length > 0 ? int.Parse(args[0]) : 0;
+		for (int i = 0; i < tiklama; i++)
 			loader.Tiklandi();
 
 		mainMenu1 menu = loader.MainMeni.GetComponent<mainMenu1>();

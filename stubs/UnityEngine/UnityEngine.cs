@@ -75,11 +75,8 @@ namespace UnityEngine
 
 	public class HeaderAttribute : Attribute
 	{
-		public string header;
-
 		public HeaderAttribute(string header)
 		{
-			this.header = header;
 		}
 	}
 
