@@ -626,7 +626,7 @@ public class ItemLoader : MonoBehaviour
                 // Entries are matched by name through Txt, so Txt order decides the cycle order.
                 // If no entry matches, nothing changes except Dgr and "xlm", and the next click
                 // moves on.
-                if (item.Language == Txt[Dgr].ToString())
+                if (item.Language == Txt[Dgr])
                 {
                     // Stored before the sprite lookup so the button image follows the new index.
                     PlayerPrefs.SetInt("dil", Dgr);
