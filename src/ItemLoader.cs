@@ -394,7 +394,6 @@ public class ItemLoader : MonoBehaviour
         // Runs on every launch after the branch above: Dgr takes the stored language, so the loop
         // below applies the entry whose say is "dil", and Tiklandi starts cycling from it.
         Dgr = PlayerPrefs.GetInt("dil");
-        PlayerPrefs.SetInt("dil", Dgr);
 	
         // The dil sprite array must have an element at the stored index.
         MainMeni.GetComponent<mainMenu1>().dil_buton.GetComponent<Image>().sprite = MainMeni.GetComponent<mainMenu1>().dil[PlayerPrefs.GetInt("dil")];
